@@ -18,7 +18,7 @@ public class ValidateBackOffice : FT.BasePageUI, System.Web.SessionState.IRequir
                     hidSessionID.Value = base.Request.QueryString["SessionID"];
                     // A missing GroupID leaves the hidden field at its existing value, and that
                     // value is then passed on as the group.
-                    if (base.Request["GroupID"] != null) {
+                    if (base.Request.QueryString["GroupID"] != null) {
                         hidGroupID.Value = base.Request.QueryString["GroupID"];
                     }
                     string result;
@@ -33,9 +33,8 @@ public class ValidateBackOffice : FT.BasePageUI, System.Web.SessionState.IRequir
                 base.Response.Write("<Response><Code>10103</Code><Message>INVALID NO OF PARAMETERS</Message></Response>");
             }
         } catch (System.Exception ex) {
-            // An exception is only logged, so the caller gets an empty or partial response rather
-            // than an error code.
             FT.LogWriter.WriteLog("ValidateBackOffice.aspx", "Page_Load", ex.ToString());
+            base.Response.StatusCode = 500;
         }
     }
 }
