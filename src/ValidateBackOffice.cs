@@ -22,7 +22,7 @@ public class ValidateBackOffice : FT.BasePageUI, System.Web.SessionState.IRequir
                         hidGroupID.Value = base.Request.QueryString["GroupID"];
                     }
                     string result;
-                    iNetNetAUTH.ClsNetNetUtility utility = new iNetNetAUTH.ClsNetNetUtility(FT.iNetNet.CommonMethods.SetUserInfo(hidUserID.Value).OCProfileDBConString.ToString());
+                    iNetNetAUTH.ClsNetNetUtility utility = new iNetNetAUTH.ClsNetNetUtility(FT.iNetNet.CommonMethods.SetUserInfo(hidUserID.Value).OCProfileDBConString);
                     // The service's answer is written back unchanged.
                     result = utility.SessionValidate(hidUserID.Value.Trim(), hidSessionID.Value.Trim(), hidGroupID.Value.Trim(), "");
                     base.Response.Write(result);
